@@ -22,7 +22,6 @@ namespace Telnorex.CoffreFort.Dtos.StaffPlanning.Planning
         /// </summary>
         [JsonPropertyAttribute("resourceId", NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [JsonPropertyName("resourceId")]
-        [JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
         public int ResourceId { get; set; }
 
         /// <summary>
@@ -38,7 +37,6 @@ namespace Telnorex.CoffreFort.Dtos.StaffPlanning.Planning
         /// </summary>
         [JsonPropertyAttribute("employmentId", NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [JsonPropertyName("employmentId")]
-        [JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
         public int EmploymentId { get; set; }
 
         /// <summary>
@@ -94,7 +92,6 @@ namespace Telnorex.CoffreFort.Dtos.StaffPlanning.Planning
         /// </summary>
         [JsonPropertyAttribute("isRest", NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [JsonPropertyName("isRest")]
-        [JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
         public bool IsRest { get; set; }
 
         /// <summary>
@@ -110,7 +107,6 @@ namespace Telnorex.CoffreFort.Dtos.StaffPlanning.Planning
         /// </summary>
         [JsonPropertyAttribute("taskId", NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         [JsonPropertyName("taskId")]
-        [JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
         public int TaskId { get; set; }
 
         /// <summary>

@@ -1,0 +1,13 @@
+namespace Telnorex.CoffreFort.Dtos.StaffPlanning.LeaveRequest
+{
+    /// <summary>
+    /// Statut de la demande de congé
+    /// </summary>
+    public enum LeaveRequestStatus
+    {
+        /// <summary>
+        /// En attente de validation
+        /// </summary>
+        WaitingForValidation
+    }
+}

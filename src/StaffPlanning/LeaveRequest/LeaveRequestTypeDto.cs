@@ -1,0 +1,9 @@
+namespace Telnorex.CoffreFort.Dtos.StaffPlanning.LeaveRequest
+{
+    /// <summary>
+    /// Dto du type de la demande de congé
+    /// </summary>
+    public class LeaveRequestTypeDto
+    {
+    }
+}
